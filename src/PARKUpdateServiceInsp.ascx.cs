@@ -1,0 +1,85 @@
+using System;
+using System.ComponentModel;
+using System.Web;
+using System.Web.UI.WebControls;
+using System.Web.UI.HtmlControls;
+using Welririx.UI;
+using Welririx.UI.Web.Controls;
+using Welririx.Core.UI;
+using Welririx.Navigation;
+using Welririx.Core.Data;
+using Welririx.Core;
+using Welririx.Core.Security;
+using Welririx.AssetManagement;
+using Welririx.Property;
+using Welririx.Search;
+
+namespace Welririx.AssetManagement.Park 
+{
+	/// <summary>
+	///		Summary description for PARKUpdateServiceInsp.
+	/// </summary>
+	public class PARKUpdateServiceInsp : System.Web.UI.UserControl
+	{
+		/// <summary>
+		/// Each field must share its ID with a control in PARKUpdateServiceInsp.ascx; the same IDs
+		/// are also bound in the applet's CompList.
+		/// </summary>
+		protected Welririx.UI.Web.Controls.EditBox ebInspKey;
+		protected Welririx.UI.Web.Controls.EditBox inspTypeEditBox;
+		protected Welririx.UI.Web.Controls.AssetControl ACAsset;
+		protected Welririx.UI.Web.Controls.EditBox assetLengthEditBox;
+		protected Welririx.UI.Web.Controls.DropDownBox ddbLengthUOM;
+		protected Welririx.UI.Web.Controls.EditBox assetWidthEditBox;
+		protected Welririx.UI.Web.Controls.DropDownBox ddbWidthUOM;
+		protected Welririx.UI.Web.Controls.Button infoButton;
+		protected Welririx.UI.Web.Controls.GroupBox GroupBox1;
+		protected Welririx.UI.Web.Controls.EditBox scheduledDateEditBox;
+		protected Welririx.UI.Web.Controls.EditBox crewEditBox;
+		protected Welririx.UI.Web.Controls.EditBox startDateEditBox;
+		protected Welririx.UI.Web.Controls.EditBox completedDateEditBox;
+		protected Welririx.UI.Web.Controls.EditBox expireDateEditBox;
+		protected Welririx.UI.Web.Controls.EditBox crewLeaderEditBox;
+		protected Welririx.UI.Web.Controls.EditBox completedByEditBox;
+		protected Welririx.UI.Web.Controls.GroupBox GroupBox2;
+		/// <summary>
+		/// Index grid bound to the IndexHistories collection registered by the update applet.
+		/// </summary>
+		protected Welririx.UI.Web.Controls.Grid GridIndexes;
+		protected Welririx.UI.Web.Controls.AttachmentsCtl AttachmentsCtl1;
+		protected Welririx.UI.Web.Controls.HTMLComments HTMLComments1;
+		protected Welririx.UI.Web.Controls.Grid gdSafetyMessage;
+		protected Welririx.UI.Web.Controls.EditBox ebPlanKey;
+		protected Welririx.UI.Web.Controls.GroupBox CommentGroupBox;
+
+		/// <summary>
+		/// Empty handler; data is bound by the applet, not by this control.
+		/// </summary>
+		private void Page_Load(object sender, System.EventArgs e)
+		{
+		}
+
+		#region Web Form Designer generated code
+		/// <summary>
+		/// Designer wiring runs before base.OnInit so Page_Load is hooked in time.
+		/// </summary>
+		override protected void OnInit(EventArgs e)
+		{
+			//
+			// CODEGEN: This call is required by the ASP.NET Web Form Designer.
+			//
+			InitializeComponent();
+			base.OnInit(e);
+		}
+		
+		/// <summary>
+		///		Required method for Designer support - do not modify
+		///		the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent()
+		{    
+			this.Load += new System.EventHandler(this.Page_Load);
+		}
+		#endregion
+	}
+}
