@@ -72,9 +72,7 @@ namespace Welririx.AssetManagement.Park
                 result += oDestAsset.PARKLinkComponents.Add(compParkDest);
             }
 
-            // This assignment replaces the result built up in the loop, so errors from the Add
-            // calls are not returned.
-            result = base.DuplicateCollections(oDestAsset, oSrcAsset);
+            result += base.DuplicateCollections(oDestAsset, oSrcAsset);
             return result;
         }
 

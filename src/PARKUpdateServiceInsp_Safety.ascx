@@ -1,0 +1,2 @@
+<%@ Control %>
+<w:Grid ID="gdSafetyMessage" runat="server" />

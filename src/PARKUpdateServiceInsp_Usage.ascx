@@ -1,0 +1,2 @@
+<%@ Control %>
+<w:GroupBox ID="GBUsage" runat="server" />

@@ -1,0 +1,2 @@
+<%@ Control %>
+<w:AttachmentsCtl ID="AttachmentsCtl1" runat="server" />

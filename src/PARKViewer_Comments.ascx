@@ -1,0 +1,2 @@
+<%@ Control %>
+<w:HTMLComments ID="HTMLComments1" runat="server" />

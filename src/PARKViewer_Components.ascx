@@ -1,0 +1,2 @@
+<%@ Control %>
+<w:Grid ID="gdComponents" runat="server" Bind="Park.PARKLinkComponents" />

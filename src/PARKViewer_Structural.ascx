@@ -1,0 +1,2 @@
+<%@ Control %>
+<w:GroupBox ID="GBStructural" runat="server" />

@@ -1,0 +1,20 @@
+// Stand-in for the Welririx host framework: a base of the asset-management applets.
+using Welririx.Core.UI;
+
+namespace Welririx.AssetManagement
+{
+	/// <summary>
+	/// A shared inspection screen of the host, set up by the applets that derive from it; only
+	/// the real host reads the names they give.
+	/// </summary>
+	public abstract class AssetCreateServiceInspObsApplet : Applet
+	{
+		protected abstract string m_APP_SEVERSEARCH { get; }
+		protected abstract string m_APP_OBSSEARCH { get; }
+		protected abstract string m_APP_COMPTYPESEARCH { get; }
+		protected abstract string m_MON_SERVINSPTYPEOBS { get; }
+		protected abstract string m_MON_SERVINSPTYPESEV { get; }
+		protected abstract string m_MON_SERVINSP { get; }
+		protected abstract string m_MON_SAMPLEUNIT { get; }
+	}
+}

@@ -1,0 +1,16 @@
+// Stand-in for the Welririx host framework: a base of the asset-management applets.
+using Welririx.Core.UI;
+
+namespace Welririx.AssetManagement
+{
+	/// <summary>
+	/// A shared inspection screen of the host, set up by the applets that derive from it; only
+	/// the real host reads the names they give.
+	/// </summary>
+	public abstract class AssetServiceInspTypeInfoApplet : Applet
+	{
+		protected abstract int m_InspTypeParentAccessGroupKey { get; }
+		protected abstract string m_InspTypeAccessGroupPath { get; }
+		protected abstract string m_MON_SERVINSPTYPE { get; }
+	}
+}

@@ -1,0 +1,16 @@
+// Stand-in for the Welririx host framework: the base of the service inspections.
+using Welririx.Core.Business;
+
+namespace Welririx.AssetManagement.AssetControl.Business
+{
+	/// <summary>
+	/// A service inspection of an asset of type AssetType, stored under its inspection number.
+	/// </summary>
+	public abstract class ServiceInspection : Component
+	{
+		public int InspectionNumber { get; set; }
+		public abstract int AssetType { get; }
+
+		public override string Key { get { return InspectionNumber.ToString(); } }
+	}
+}
