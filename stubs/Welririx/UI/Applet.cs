@@ -116,11 +116,11 @@ namespace Welririx.Core.UI
 		}
 
 		/// <summary>
-		/// The value at a bind path: a CompList ID, then properties.
+		/// The value at a bind path: a CompList ID, then properties; null for no path.
 		/// </summary>
 		public object GetComponentProperty(string bindPath)
 		{
-			return Binder.Get(CompList, bindPath);
+			return bindPath == null ? null : Binder.Get(CompList, bindPath);
 		}
 
 		/// <summary>
