@@ -11,8 +11,6 @@ namespace Welririx.Core.Business
 	{
 		private List<IComponent> m_Items = new List<IComponent>();
 
-		public int Count { get { return m_Items.Count; } }
-
 		public Result Add(IComponent comp)
 		{
 			if (m_Items.Exists(item => item.Key == comp.Key))
