@@ -48,9 +48,10 @@ namespace Welririx.AssetManagement
 			Result result = Result.Success;
 			foreach (string id in CompList.IDs)
 			{
-				if (CompList.GetByID(id) is IAsset)
+				Component asset = CompList.GetByID(id) as Component;
+				if (asset is IAsset)
 				{
-					result += ((Component)CompList.GetByID(id)).Update();
+					result += asset.Update();
 				}
 			}
 			return result;

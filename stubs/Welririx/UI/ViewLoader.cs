@@ -17,7 +17,7 @@ namespace Welririx.Navigation
 
 		public static Result Open(Applet applet, string url)
 		{
-			if (!File.Exists(Path.Combine(HttpRuntime.AppDomainAppPath, url.TrimStart('~', '/'))))
+			if (!Exists(url))
 			{
 				return new Result(10, ResultSeverity.Error, "Could not find view " + url);
 			}
@@ -41,7 +41,7 @@ namespace Welririx.Navigation
 		/// </summary>
 		public static Result Place(Control container, string url)
 		{
-			if (!File.Exists(Path.Combine(HttpRuntime.AppDomainAppPath, url.TrimStart('~', '/'))))
+			if (!Exists(url))
 			{
 				return new Result(10, ResultSeverity.Error, "Could not find view " + url);
 			}
@@ -49,6 +49,11 @@ namespace Welririx.Navigation
 			container.Controls.Clear();
 			container.Controls.Add(container.Page.LoadControl(url));
 			return Result.Success;
+		}
+
+		private static bool Exists(string url)
+		{
+			return File.Exists(Path.Combine(HttpRuntime.AppDomainAppPath, url.TrimStart('~', '/')));
 		}
 
 		/// <summary>
