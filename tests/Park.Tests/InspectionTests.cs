@@ -9,15 +9,19 @@ namespace Park.Tests
 		private const string Lookup = "start " + P + "PARKLookupServiceInspApplet";
 
 		[Fact]
-		public void CreatingAnInspectionOpensItsPageWithTheParkComponents()
+		public void CreatingAnInspectionSavesItForTheParkAndOpensItForUpdate()
 		{
 			foreach (string applet in new string[] { "PARKCreateServiceInspApplet", "PARKCreateComponentInspectionApplet" })
 			{
-				Shows(Run("add " + P + "Park AssetKey=1 ID=P-100", "start " + P + applet + " 1"),
-					"view ~/Park/PARKCreateServiceInspection.aspx \"Create Service Inspection\"", "component ServiceInsp: PARKServiceInspection",
+				string transcript = Run("add " + P + "Park AssetKey=7 ID=P-100", "add " + P + "PARKServiceInspection InspectionNumber=21 AssetKey=7",
+					"start " + P + applet + " 7", "click saveButton SaveRule", Lookup, "click - PerformSearch",
+					"start " + P + "PARKUpdateServiceInspApplet 22", "show ServiceInsp.AssetKey");
+				Shows(transcript, "view ~/Park/PARKCreateServiceInspection.aspx \"Create Service Inspection\"", "component ServiceInsp: PARKServiceInspection",
 					"component IndexHistories: PARKIndexHistoryCollection", "component ServiceInspType: PARKServiceInspectionType",
 					"component ServiceInspObservations: PARKServiceInspectionObservationCollection",
-					"component ServiceInspObservation: PARKServiceInspectionObservation", "result: Success");
+					"component ServiceInspObservation: PARKServiceInspectionObservation", "result: Success",
+					"> click saveButton SaveRule\n  child applet " + P + "PARKUpdateServiceInspApplet\n  view ~/Park/PARKUpdateServiceInsp.ascx\n  result: Success",
+					"row 21\n  row 22\n  result", "ServiceInsp.AssetKey = 7", "stored PARKServiceInspection 22");
 			}
 		}
 

@@ -54,10 +54,14 @@ namespace Park.Tests
 		}
 
 		[Fact]
-		public void SearchingListsTheStoredParks()
+		public void SearchingListsTheParksThatMatchWhatTheUserTyped()
 		{
-			string transcript = Run(Park1, "add " + P + "Park AssetKey=2 ID=P-200", "start " + P + "LookupParkAsset", "click - PerformSearch");
-			Shows(transcript, "view ~/Park/ParkAssetLookup.ascx", "client command: set current tab of _ctl0_gdSearchTabPane to List", "row 1", "row 2");
+			const string Search = "> click - PerformSearch\n  client command: set current tab of _ctl0_gdSearchTabPane to List\n";
+			string transcript = Run(Park1, "add " + P + "Park AssetKey=2 ID=P-200 Area=South", "add " + P + "Park AssetKey=3 ID=P-300 Area=north",
+				"start " + P + "LookupParkAsset", "click - PerformSearch", "set Park.Area North", "click - PerformSearch", "set Park.ID P-300",
+				"click - PerformSearch", "set Park.Area East", "click - PerformSearch");
+			Shows(transcript, "view ~/Park/ParkAssetLookup.ascx", Search + "  row 1\n  row 2\n  row 3\n  result", Search + "  row 1\n  row 3\n  result",
+				Search + "  row 3\n  result", Search + "  result");
 		}
 
 		[Fact]

@@ -4,11 +4,13 @@ using Welririx.Core.Business;
 namespace Welririx.AssetManagement.AssetControl.Business
 {
 	/// <summary>
-	/// A service inspection of an asset of type AssetType, stored under its inspection number.
+	/// A service inspection of the asset AssetKey, of type AssetType, stored under its inspection
+	/// number.
 	/// </summary>
 	public abstract class ServiceInspection : Component
 	{
 		public int InspectionNumber { get; set; }
+		public int AssetKey { get; set; }
 		public abstract int AssetType { get; }
 
 		public override string Key { get { return InspectionNumber.ToString(); } }
