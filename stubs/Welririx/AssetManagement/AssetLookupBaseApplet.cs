@@ -1,10 +1,8 @@
 // Stand-in for the Welririx host framework: the base of the asset lookups.
 using System;
-using System.Collections.Generic;
 using System.Reflection;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Data;
 using Welririx.Core.Search;
 
 namespace Welririx.AssetManagement
@@ -30,23 +28,27 @@ namespace Welririx.AssetManagement
 			return result;
 		}
 
-		/// <summary>
-		/// Lists the stored assets whose every string field that is filled in on the criteria
-		/// equals the asset's, ignoring case; with nothing filled in, every stored asset.
-		/// </summary>
 		public override Result PerformSearch()
 		{
 			object criteria = CompList.GetByID(m_CriteriaID);
-			List<Component> rows = DataStore.Rows(ComponentFactory.FindType(AssetMoniker));
+			return ShowResults(row => MatchesCriteria(criteria, row));
+		}
+
+		/// <summary>
+		/// True when every string field that is filled in on the criteria equals the asset's,
+		/// ignoring case; with nothing filled in, every asset matches.
+		/// </summary>
+		private static bool MatchesCriteria(object criteria, Component asset)
+		{
 			foreach (PropertyInfo property in criteria.GetType().GetProperties())
 			{
 				string value = property.CanWrite && property.PropertyType == typeof(string) ? (string)property.GetValue(criteria, null) : null;
-				if (!string.IsNullOrEmpty(value))
+				if (!string.IsNullOrEmpty(value) && !string.Equals(value, (string)property.GetValue(asset, null), StringComparison.OrdinalIgnoreCase))
 				{
-					rows.RemoveAll(row => !string.Equals(value, (string)property.GetValue(row, null), StringComparison.OrdinalIgnoreCase));
+					return false;
 				}
 			}
-			return ShowResults(rows);
+			return true;
 		}
 	}
 }

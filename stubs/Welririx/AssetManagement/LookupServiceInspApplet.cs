@@ -1,7 +1,6 @@
 // Stand-in for the Welririx host framework: the base of the service inspection lookups.
 using Welririx.AssetManagement.AssetControl.Business;
 using Welririx.Core;
-using Welririx.Core.Data;
 using Welririx.Core.Search;
 using Welririx.UI.Web.Controls;
 
@@ -26,7 +25,7 @@ namespace Welririx.AssetManagement
 
 		public override Result PerformSearch()
 		{
-			return ShowResults(DataStore.Rows(typeof(ServiceInspection)).FindAll(row => ((ServiceInspection)row).AssetType == m_AssetType));
+			return ShowResults(row => ((ServiceInspection)row).AssetType == m_AssetType);
 		}
 
 		/// <summary>

@@ -1,5 +1,5 @@
 // Stand-in for the Welririx host framework: the base of the search applets.
-using System.Collections.Generic;
+using System;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.UI;
@@ -23,15 +23,16 @@ namespace Welririx.Core.Search
 
 		public Result PerformSearchAddingWhereOps(DBOperativeCollection ops)
 		{
-			List<Component> rows = DataStore.Rows(ComponentFactory.FindType(m_MONIKER));
-			rows.RemoveAll(row => !ops.TrueForAll(op => op.Matches(row)));
-			return ShowResults(rows);
+			return ShowResults(row => ops.TrueForAll(op => op.Matches(row)));
 		}
 
-		protected Result ShowResults(List<Component> rows)
+		/// <summary>
+		/// Shows the stored rows of m_MONIKER that match.
+		/// </summary>
+		protected Result ShowResults(Predicate<Component> match)
 		{
 			ComponentCollection results = new ComponentCollection();
-			foreach (Component row in rows)
+			foreach (Component row in DataStore.Rows(ComponentFactory.FindType(m_MONIKER)).FindAll(match))
 			{
 				results.Add(row);
 				Log.Add("row " + row.Key);
