@@ -108,11 +108,11 @@ namespace Welririx.AssetManagement.Park
 					switch(tp.Method)
 					{ 
 						case "Rule_swpLocation": 
-							result = tp.LoadContent(base.PagePath + @"/Park/PARKViewer_Location.ascx");
+							result += tp.LoadContent(base.PagePath + @"/Park/PARKViewer_Location.ascx");
 							break;
 
 						case "Rule_swpAssociated": 
-							result = tp.LoadContent(base.PagePath + @"/Park/PARKViewer_Associated.ascx");
+							result += tp.LoadContent(base.PagePath + @"/Park/PARKViewer_Associated.ascx");
 							break;
 					}
 				}
