@@ -96,13 +96,13 @@ namespace Welririx.AssetManagement.Park
 		{
 			Result result = Result.Success;
 
-			TabPane tagPane = (TabPane)this.FindControl("TPViewer");
+			TabPane tabPane = (TabPane)this.FindControl("TPViewer");
 
-			if (tagPane != null)
+			if (tabPane != null)
 			{
 				// Each tab gets this applet's instance ID so that its rules are routed back here;
 				// only the location and associated tabs are loaded up front.
-				foreach (TabPage tp in tagPane.Controls)
+				foreach (TabPage tp in tabPane.Controls)
 				{
 					tp.AppletId = VContext.InstanceId;
 					switch(tp.Method)
